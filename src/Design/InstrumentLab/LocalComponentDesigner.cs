@@ -1,0 +1,32 @@
+using System.Security.Permissions;
+using Microsoft.VisualC;
+using System.ComponentModel.Design;
+using System.Drawing.Design;
+using System.Resources;
+using System.Runtime;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+
+
+namespace Ixvotix.Design.InstrumentLab
+{
+	public class LocalComponentDesigner : Vcl.VclComponentDesigner
+	{
+		public LocalComponentDesigner()
+		{
+			bool initialized = false;
+			try
+			{
+				NativeModule.EnsureInitialized();
+				initialized = true;
+			}
+			finally
+			{
+				// Initialization threw, so the caller never receives this object; dispose the base
+				// here before the exception propagates.
+				if (!initialized)
+					base.Dispose(true);
+			}
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace Ixvotix
+{
+namespace Design
+{
+namespace InstrumentLab
+{
+
+	public class LocalControlDesigner : Ixvotix.Design.Vcl.VclControlDesigner
+	{
+		/// <summary>
+		/// The base constructor runs first, then Module1.aai runs once for each designer created.
+		/// </summary>
+		public LocalControlDesigner() : base()
+		{
+			Ixvotix.Design.InstrumentLab.Module1.aaj();
+		}
+		
+	}
+}
+}
+}
