@@ -52,7 +52,8 @@ namespace Ixvotix.InstrumentLab.Native
 				AngularResets = new Dictionary<int, int>();
 				LinearResets = new Dictionary<int, int>();
 				LiveStrings = new Dictionary<int, IntPtr>();
-				mHandle = 0x400000;
+				// A 32-bit DLL without relocation is mapped at its default image base, its module handle.
+				mHandle = 0x10000000;
 			}
 			return mHandle;
 		}
