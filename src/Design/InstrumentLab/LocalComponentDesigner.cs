@@ -1,13 +1,3 @@
-using System.Security.Permissions;
-using Microsoft.VisualC;
-using System.ComponentModel.Design;
-using System.Drawing.Design;
-using System.Resources;
-using System.Runtime;
-using System.Windows.Forms;
-using System.Runtime.CompilerServices;
-
-
 namespace Ixvotix.Design.InstrumentLab
 {
 	public class LocalComponentDesigner : Vcl.VclComponentDesigner
