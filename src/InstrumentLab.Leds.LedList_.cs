@@ -37,8 +37,7 @@ namespace ILLed
 		unsafe void _Finalize_()
 		{
 			if ( _m_Dispatcher != null ) {
-				Ixvotix.InstrumentLab.Native._CALLBACK_EventHandler_* LHandle = _m_Dispatcher;
-				void * LIntPtr = LHandle != null ? Ixvotix.InstrumentLab.Native.Module1.agg( LHandle,1U ) : null;
+				Ixvotix.InstrumentLab.Native.Module1.agg( _m_Dispatcher, 1U );
 			}
 		}
 
@@ -55,8 +54,7 @@ namespace ILLed
 				Ixvotix.Design.Vcl.Native.Access.VCL_SetMethodProperty( aHandle, aEventName, 0, 0 );
 			}
 			if ( _m_Dispatcher != null ) {
-				Ixvotix.InstrumentLab.Native._CALLBACK_EventHandler_* LHandle = _m_Dispatcher;
-				void * LIntPtr = LHandle != null ? Ixvotix.InstrumentLab.Native.Module1.agg( LHandle,1U ) : null;
+				Ixvotix.InstrumentLab.Native.Module1.agg( _m_Dispatcher, 1U );
 			}
 			// Nulling the field makes a later Dispose skip the release, so agg is not reached
 			// twice through this object.

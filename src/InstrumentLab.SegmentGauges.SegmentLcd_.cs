@@ -31,8 +31,7 @@ namespace ILSegmentClock
 		unsafe void _Finalize_()
 		{
 			if ( _m_Dispatcher != null ) {
-				Ixvotix.InstrumentLab.Native._CALLBACK_CustomSegmentSymbol_* LHandle = _m_Dispatcher;
-				void * LIntPtr = LHandle != null ? Ixvotix.InstrumentLab.Native.Module1.aoj( LHandle,1U ) : null;
+				Ixvotix.InstrumentLab.Native.Module1.aoj( _m_Dispatcher, 1U );
 			}
 		}
 
@@ -46,8 +45,7 @@ namespace ILSegmentClock
 				Ixvotix.Design.Vcl.Native.Access.VCL_SetMethodProperty( aHandle, aEventName, 0, 0 );
 			}
 			if ( _m_Dispatcher != null ) {
-				Ixvotix.InstrumentLab.Native._CALLBACK_CustomSegmentSymbol_* LHandle = _m_Dispatcher;
-				void * LIntPtr = LHandle != null ? Ixvotix.InstrumentLab.Native.Module1.aoj( LHandle,1U ) : null;
+				Ixvotix.InstrumentLab.Native.Module1.aoj( _m_Dispatcher, 1U );
 			}
 			// Nulled so that a later Dispose does not call aoj a second time.
 			_m_Dispatcher = null;

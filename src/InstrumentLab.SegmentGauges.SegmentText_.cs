@@ -27,8 +27,7 @@ namespace ILSegmentText
 		unsafe void _Finalize_()
 		{
 			if ( _m_Dispatcher != null ) {
-				Ixvotix.InstrumentLab.Native._CALLBACK_CustomSegmentSymbol_* LHandle = _m_Dispatcher;
-				void * LIntPtr = LHandle != null ? Ixvotix.InstrumentLab.Native.Module1.arv( LHandle,1U ) : null;
+				Ixvotix.InstrumentLab.Native.Module1.arv( _m_Dispatcher, 1U );
 			}
 		}
 
@@ -42,8 +41,7 @@ namespace ILSegmentText
 				Ixvotix.Design.Vcl.Native.Access.VCL_SetMethodProperty( aHandle, aEventName, 0, 0 );
 			}
 			if ( _m_Dispatcher != null ) {
-				Ixvotix.InstrumentLab.Native._CALLBACK_CustomSegmentSymbol_* LHandle = _m_Dispatcher;
-				void * LIntPtr = LHandle != null ? Ixvotix.InstrumentLab.Native.Module1.arv( LHandle,1U ) : null;
+				Ixvotix.InstrumentLab.Native.Module1.arv( _m_Dispatcher, 1U );
 			}
 			_m_Dispatcher = null;
 		}
