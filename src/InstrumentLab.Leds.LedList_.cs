@@ -34,7 +34,7 @@ namespace ILLed
 		/// Releases the dispatcher through Module1.agg with 1U. It does nothing while the pointer
 		/// is null.
 		/// </summary>
-		unsafe void _Finalize_()
+		unsafe void ReleaseDispatcher()
 		{
 			if ( _m_Dispatcher != null ) {
 				Ixvotix.InstrumentLab.Native.Module1.agg( _m_Dispatcher, 1U );
@@ -67,7 +67,7 @@ namespace ILLed
 		protected virtual void Dispose(bool disposing)
 		{
 			if(disposing) {
-				_Finalize_();
+				ReleaseDispatcher();
 			}
 		}
 

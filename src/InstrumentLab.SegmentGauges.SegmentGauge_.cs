@@ -24,7 +24,7 @@ namespace ILSegmentGauge
 			mOwner = aOwner;
 		}
 
-		unsafe void _Finalize_()
+		unsafe void ReleaseDispatcher()
 		{
 			if ( _m_Dispatcher != null ) {
 				Ixvotix.InstrumentLab.Native.Module1.apu( _m_Dispatcher, 1U );
@@ -49,7 +49,7 @@ namespace ILSegmentGauge
 		protected virtual void Dispose(bool disposing)
 		{
 			if(disposing) {
-				_Finalize_();
+				ReleaseDispatcher();
 			}
 		}
 

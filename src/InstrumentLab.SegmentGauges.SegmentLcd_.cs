@@ -28,7 +28,7 @@ namespace ILSegmentClock
 			mOwner = aOwner;
 		}
 
-		unsafe void _Finalize_()
+		unsafe void ReleaseDispatcher()
 		{
 			if ( _m_Dispatcher != null ) {
 				Ixvotix.InstrumentLab.Native.Module1.aoj( _m_Dispatcher, 1U );
@@ -54,7 +54,7 @@ namespace ILSegmentClock
 		protected virtual void Dispose(bool disposing)
 		{
 			if(disposing) {
-				_Finalize_();
+				ReleaseDispatcher();
 			}
 		}
 
