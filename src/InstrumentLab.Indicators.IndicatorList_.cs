@@ -29,8 +29,7 @@ namespace Native
 		/// </summary>
 		public static System.Drawing.Color GetPixel(int Instance, int ACol, int ARow)
 		{
-			System.Drawing.Color result;
-			result = Ixvotix.Design.Vcl.Native.Access.GetFromColorVCL(Ixvotix.InstrumentLab.Native.Module1.ayd(Instance, ACol, ARow));
+			System.Drawing.Color result = Ixvotix.Design.Vcl.Native.Access.GetFromColorVCL(Ixvotix.InstrumentLab.Native.Module1.ayd(Instance, ACol, ARow));
 			return result;
 		}
 		/// <summary>

@@ -213,17 +213,14 @@ namespace ILSegmentGauge
 		unsafe public static string GetName(int Instance, uint Index)
 		{
 			string result;
-			int HStr = 0;
-			string s = null;
-			HStr = Ixvotix.InstrumentLab.Native.Module1.aqs(Instance, Index);
+			int HStr = Ixvotix.InstrumentLab.Native.Module1.aqs(Instance, Index);
 			if ( HStr != 0 )
 			{
 				// The native string is copied into a managed string before VCL_DestroyAnsiString
 				// runs. Once it is destroyed, the native buffer must not be read.
-				s = new string( Ixvotix.InstrumentLab.Native.Module1.VCL_GetCString( HStr ) );
+				result = new string( Ixvotix.InstrumentLab.Native.Module1.VCL_GetCString( HStr ) );
 				// The native string is freed only on this path; a zero handle has nothing to free.
 				Ixvotix.InstrumentLab.Native.Module1.VCL_DestroyAnsiString( HStr );
-				result = s;
 			}
 			else {
 				result = "";
