@@ -225,8 +225,7 @@ namespace Native
 			Ixvotix.InstrumentLab.Native.Module1.axs(Instance, AValue);
 		}
 		/// <summary>
-		/// The return is also one byte, matching SetSelected. The getter and setter names differ
-		/// (GetVC_Selected, SetSelected); both are kept as they stand.
+		/// The return is also one byte, matching SetSelected.
 		/// </summary>
 		[return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool GetVC_Selected(int Instance)

@@ -8,7 +8,7 @@ namespace ILSegmentText
 {
 
 	/// <summary>
-	/// Third copy of the segment symbol handler base, releasing through arv. ILSegmentClock uses
+	/// Segment symbol handler base of ILSegmentText, releasing through arv. ILSegmentClock uses
 	/// aoj and ILSegmentGauge uses apu.
 	/// </summary>
 	public abstract class _CustomSegmentSymbolBase_ : System.IDisposable
